@@ -228,4 +228,16 @@ namespace Obsalin
     	{
     	}
     }
+    public class ZooplaCoUkUserImages
+    {
+    	public ZooplaCoUkUserImages()
+    	{
+    	}
+    }
+    public class ZooplaCoUkShowroomAddress
+    {
+    	public ZooplaCoUkShowroomAddress()
+    	{
+    	}
+    }
 }
