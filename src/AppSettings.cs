@@ -5,52 +5,52 @@ namespace Obsalin
     public class AppSettings
     {
         [CompilerGenerated]
-        private string bo;
+        private string _phoneFormat;
 
         [CompilerGenerated]
-        private string bp;
+        private string _filterPhoneInitial;
 
         [CompilerGenerated]
-        private string bq;
+        private string _username;
 
         [CompilerGenerated]
-        private string br;
+        private string _password;
 
         [CompilerGenerated]
-        private bool bs;
+        private bool _isSaveOnlyHasPhone;
 
         [CompilerGenerated]
-        private int bt;
+        private int _intervalListMin;
 
         [CompilerGenerated]
-        private int bu;
+        private int _intervalListMax;
 
         [CompilerGenerated]
-        private int bv;
+        private int _intervalNextPageMin;
 
         [CompilerGenerated]
-        private int bw;
+        private int _intervalNextPageMax;
 
         [CompilerGenerated]
-        private int bx;
+        private int _intervalDetailMin;
 
         [CompilerGenerated]
-        private int bz;
+        private int _intervalDetailMax;
 
         [CompilerGenerated]
-        private string ca;
+        private string _filterUrls;
 
         public string PhoneFormat
         {
             [CompilerGenerated]
             get
             {
-                return this.bo;
+                return this._phoneFormat;
             }
             [CompilerGenerated]
             set
             {
-                this.bo = value;
+                this._phoneFormat = value;
             }
         }
 
@@ -59,12 +59,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bp;
+                return this._filterPhoneInitial;
             }
             [CompilerGenerated]
             set
             {
-                this.bp = value;
+                this._filterPhoneInitial = value;
             }
         }
 
@@ -73,12 +73,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bq;
+                return this._username;
             }
             [CompilerGenerated]
             set
             {
-                this.bq = value;
+                this._username = value;
             }
         }
 
@@ -87,12 +87,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.br;
+                return this._password;
             }
             [CompilerGenerated]
             set
             {
-                this.br = value;
+                this._password = value;
             }
         }
 
@@ -101,12 +101,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bs;
+                return this._isSaveOnlyHasPhone;
             }
             [CompilerGenerated]
             set
             {
-                this.bs = value;
+                this._isSaveOnlyHasPhone = value;
             }
         }
 
@@ -115,12 +115,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bt;
+                return this._intervalListMin;
             }
             [CompilerGenerated]
             set
             {
-                this.bt = value;
+                this._intervalListMin = value;
             }
         }
 
@@ -129,12 +129,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bu;
+                return this._intervalListMax;
             }
             [CompilerGenerated]
             set
             {
-                this.bu = value;
+                this._intervalListMax = value;
             }
         }
 
@@ -143,12 +143,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bv;
+                return this._intervalNextPageMin;
             }
             [CompilerGenerated]
             set
             {
-                this.bv = value;
+                this._intervalNextPageMin = value;
             }
         }
 
@@ -157,12 +157,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bw;
+                return this._intervalNextPageMax;
             }
             [CompilerGenerated]
             set
             {
-                this.bw = value;
+                this._intervalNextPageMax = value;
             }
         }
 
@@ -171,12 +171,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bx;
+                return this._intervalDetailMin;
             }
             [CompilerGenerated]
             set
             {
-                this.bx = value;
+                this._intervalDetailMin = value;
             }
         }
 
@@ -185,12 +185,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.bz;
+                return this._intervalDetailMax;
             }
             [CompilerGenerated]
             set
             {
-                this.bz = value;
+                this._intervalDetailMax = value;
             }
         }
 
@@ -199,12 +199,12 @@ namespace Obsalin
             [CompilerGenerated]
             get
             {
-                return this.ca;
+                return this._filterUrls;
             }
             [CompilerGenerated]
             set
             {
-                this.ca = value;
+                this._filterUrls = value;
             }
         }
 
