@@ -1,53 +1,26 @@
-using System.Runtime.CompilerServices;
-
 namespace Obsalin
 {
     public class AppSettings
     {
-        [CompilerGenerated]
         private string _phoneFormat;
-
-        [CompilerGenerated]
         private string _filterPhoneInitial;
-
-        [CompilerGenerated]
         private string _username;
-
-        [CompilerGenerated]
         private string _password;
-
-        [CompilerGenerated]
         private bool _isSaveOnlyHasPhone;
-
-        [CompilerGenerated]
         private int _intervalListMin;
-
-        [CompilerGenerated]
         private int _intervalListMax;
-
-        [CompilerGenerated]
         private int _intervalNextPageMin;
-
-        [CompilerGenerated]
         private int _intervalNextPageMax;
-
-        [CompilerGenerated]
         private int _intervalDetailMin;
-
-        [CompilerGenerated]
         private int _intervalDetailMax;
-
-        [CompilerGenerated]
         private string _filterUrls;
 
         public string PhoneFormat
         {
-            [CompilerGenerated]
             get
             {
                 return this._phoneFormat;
             }
-            [CompilerGenerated]
             set
             {
                 this._phoneFormat = value;
@@ -56,12 +29,10 @@ namespace Obsalin
 
         public string FilterPhoneInitial
         {
-            [CompilerGenerated]
             get
             {
                 return this._filterPhoneInitial;
             }
-            [CompilerGenerated]
             set
             {
                 this._filterPhoneInitial = value;
@@ -70,12 +41,10 @@ namespace Obsalin
 
         public string Username
         {
-            [CompilerGenerated]
             get
             {
                 return this._username;
             }
-            [CompilerGenerated]
             set
             {
                 this._username = value;
@@ -84,12 +53,10 @@ namespace Obsalin
 
         public string Password
         {
-            [CompilerGenerated]
             get
             {
                 return this._password;
             }
-            [CompilerGenerated]
             set
             {
                 this._password = value;
@@ -98,12 +65,10 @@ namespace Obsalin
 
         public bool IsSaveOnlyHasPhone
         {
-            [CompilerGenerated]
             get
             {
                 return this._isSaveOnlyHasPhone;
             }
-            [CompilerGenerated]
             set
             {
                 this._isSaveOnlyHasPhone = value;
@@ -112,12 +77,10 @@ namespace Obsalin
 
         public int IntervalListMin
         {
-            [CompilerGenerated]
             get
             {
                 return this._intervalListMin;
             }
-            [CompilerGenerated]
             set
             {
                 this._intervalListMin = value;
@@ -126,12 +89,10 @@ namespace Obsalin
 
         public int IntervalListMax
         {
-            [CompilerGenerated]
             get
             {
                 return this._intervalListMax;
             }
-            [CompilerGenerated]
             set
             {
                 this._intervalListMax = value;
@@ -140,12 +101,10 @@ namespace Obsalin
 
         public int IntervalNextPageMin
         {
-            [CompilerGenerated]
             get
             {
                 return this._intervalNextPageMin;
             }
-            [CompilerGenerated]
             set
             {
                 this._intervalNextPageMin = value;
@@ -154,12 +113,10 @@ namespace Obsalin
 
         public int IntervalNextPageMax
         {
-            [CompilerGenerated]
             get
             {
                 return this._intervalNextPageMax;
             }
-            [CompilerGenerated]
             set
             {
                 this._intervalNextPageMax = value;
@@ -168,12 +125,10 @@ namespace Obsalin
 
         public int IntervalDetailMin
         {
-            [CompilerGenerated]
             get
             {
                 return this._intervalDetailMin;
             }
-            [CompilerGenerated]
             set
             {
                 this._intervalDetailMin = value;
@@ -182,12 +137,10 @@ namespace Obsalin
 
         public int IntervalDetailMax
         {
-            [CompilerGenerated]
             get
             {
                 return this._intervalDetailMax;
             }
-            [CompilerGenerated]
             set
             {
                 this._intervalDetailMax = value;
@@ -196,12 +149,10 @@ namespace Obsalin
 
         public string FilterUrls
         {
-            [CompilerGenerated]
             get
             {
                 return this._filterUrls;
             }
-            [CompilerGenerated]
             set
             {
                 this._filterUrls = value;
