@@ -7,16 +7,16 @@ using AngleSharp.Html.Parser;
 using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-/// <summary>
-/// Session untuk setiap Web-Cloud
-/// Di dalamnya telah terdefinisi proses dan hasil dari proses
-/// </summary>
 using Obsalin;
 using System;
 using System.Collections.Generic;
 
 namespace Obsalin
 {
+    /// <summary>
+    /// Session untuk setiap Web-Cloud
+    /// Di dalamnya telah terdefinisi proses dan hasil dari proses
+    /// </summary>
     public class AppSession
     {
 
