@@ -68,11 +68,11 @@ namespace Obsalin
 
 
             // A new session defaults to a TargetLimit of 5 until a caller changes it.
-            TargetLimit = 0x5;
+            TargetLimit = 5;
             IsDebug = false;
             IsLoadImage = false;
-            Page = 0x1;
-            ScrollKe = 0x1;
+            Page = 1;
+            ScrollKe = 1;
             IsProcessing = false;
             IsStopScroll = false;
             Cfg = cfg;
