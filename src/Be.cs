@@ -9,16 +9,16 @@ namespace Obsalin
 {
         public class ZooplaCoUkUser
         {
-    	private ZooplaCoUkUserData cb; 
+    	private ZooplaCoUkUserData _data; 
     	public ZooplaCoUkUserData data 
     	{
         	get
         	{
-            		return cb;
+            		return _data;
         	}
         	set
         	{
-            		cb = value;
+            		_data = value;
         	}
     	}
     
@@ -28,31 +28,31 @@ namespace Obsalin
     }
     public class ZooplaCoUkUserData
     {
-    	private string cc; 
-    	private bool cd; 
-    	private bool ce; 
-    	private int cf; 
-    	private ZooplaCoUkUserImages[] cg; 
-    	private bool ch; 
-    	private bool ci; 
-    	private bool cj; 
-    	private string ck; 
-    	private object cl; 
-    	private string cm; 
-    	private bool cn; 
-    	private string co; 
-    	private ZooplaCoUkShowroomAddress cp; 
-    	private string cq; 
+    	private string _about; 
+    	private bool _anonymous; 
+    	private bool _hasPhone; 
+    	private int _id; 
+    	private ZooplaCoUkUserImages[] _images; 
+    	private bool _isBanned; 
+    	private bool _isBusiness; 
+    	private bool _isPhoneVisible; 
+    	private string _lang; 
+    	private object _locations; 
+    	private string _name; 
+    	private bool _nameProvided; 
+    	private string _phone; 
+    	private ZooplaCoUkShowroomAddress _showroomAddress; 
+    	private string _verificationStatus; 
     
     	public string about 
     	{
         	get
         	{
-            		return cc;
+            		return _about;
         	}
         	set
         	{
-            		cc = value;
+            		_about = value;
         	}
     	}
     
@@ -60,11 +60,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cd;
+            		return _anonymous;
         	}
         	set
         	{
-            		cd = value;
+            		_anonymous = value;
         	}
     	}
     
@@ -72,11 +72,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return ce;
+            		return _hasPhone;
         	}
         	set
         	{
-            		ce = value;
+            		_hasPhone = value;
         	}
     	}
     
@@ -84,11 +84,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cf;
+            		return _id;
         	}
         	set
         	{
-            		cf = value;
+            		_id = value;
         	}
     	}
     
@@ -96,11 +96,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cg;
+            		return _images;
         	}
         	set
         	{
-            		cg = value;
+            		_images = value;
         	}
     	}
     
@@ -108,11 +108,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return ch;
+            		return _isBanned;
         	}
         	set
         	{
-            		ch = value;
+            		_isBanned = value;
         	}
     	}
     
@@ -120,11 +120,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return ci;
+            		return _isBusiness;
         	}
         	set
         	{
-            		ci = value;
+            		_isBusiness = value;
         	}
     	}
     
@@ -132,11 +132,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cj;
+            		return _isPhoneVisible;
         	}
         	set
         	{
-            		cj = value;
+            		_isPhoneVisible = value;
         	}
     	}
     
@@ -144,11 +144,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return ck;
+            		return _lang;
         	}
         	set
         	{
-            		ck = value;
+            		_lang = value;
         	}
     	}
     
@@ -156,11 +156,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cl;
+            		return _locations;
         	}
         	set
         	{
-            		cl = value;
+            		_locations = value;
         	}
     	}
     
@@ -168,11 +168,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cm;
+            		return _name;
         	}
         	set
         	{
-            		cm = value;
+            		_name = value;
         	}
     	}
     
@@ -180,11 +180,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cn;
+            		return _nameProvided;
         	}
         	set
         	{
-            		cn = value;
+            		_nameProvided = value;
         	}
     	}
     
@@ -192,11 +192,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return co;
+            		return _phone;
         	}
         	set
         	{
-            		co = value;
+            		_phone = value;
         	}
     	}
     
@@ -204,11 +204,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cp;
+            		return _showroomAddress;
         	}
         	set
         	{
-            		cp = value;
+            		_showroomAddress = value;
         	}
     	}
     
@@ -216,11 +216,11 @@ namespace Obsalin
     	{
         	get
         	{
-            		return cq;
+            		return _verificationStatus;
         	}
         	set
         	{
-            		cq = value;
+            		_verificationStatus = value;
         	}
     	}
     
